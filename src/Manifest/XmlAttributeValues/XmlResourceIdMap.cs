@@ -13,8 +13,6 @@ namespace Microsoft.Arcadia.Marketplace.Decoder.Portable.Manifest.XmlAttributeVa
 
         public static string MapXmlAttributeResourceId(string resourceId)
         {
-            string resVal = null;
-            ResourcesMap.TryGetValue(resourceId, out resVal);
             return ResourcesMap[resourceId];
         }
 
