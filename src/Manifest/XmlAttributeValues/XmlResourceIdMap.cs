@@ -18,7 +18,7 @@ namespace Microsoft.Arcadia.Marketplace.Decoder.Portable.Manifest.XmlAttributeVa
 
         static XmlResourceIdMap()
         {
-            Dictionary<string, string> resMap = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase)
+            ResourcesMap = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase)
             {
                 { "0x01010000", "theme"},
                 { "0x01010001", "label" },
@@ -1222,8 +1222,6 @@ namespace Microsoft.Arcadia.Marketplace.Decoder.Portable.Manifest.XmlAttributeVa
                 { "0x010104cd", "windowActivityTransitions"},
                 { "0x010104ce", "colorEdgeEffect"},
             };
-
-            ResourcesMap = resMap;
         }
     }
 }
